@@ -95,9 +95,9 @@ namespace RalbeLia
 
         private void SetResult()
         {
-            result.Text = _verification.HasError() ? "MeldeLia配車管理簿(ver3.9)が正しく動作しない可能性があります。" + Environment.NewLine +
+            result.Text = _verification.HasError() ? "MeldeLia配車管理簿(ver" + TargetMeldeLiaVersion + ")が正しく動作しない可能性があります。" + Environment.NewLine +
                                                     "画面の指示に従って下さい。"
-                              : "MeldeLia配車管理簿(ver3.9)をご利用いただけます。";
+                              : "MeldeLia配車管理簿(ver" + TargetMeldeLiaVersion + ")をご利用いただけます。";
             // The OK button stays hidden until the overall result is shown.
             metroButton1.Visible = true;
         }
