@@ -38,8 +38,7 @@ namespace RalbeLia
             {
                 // The relative path is resolved against the current working directory. Every line,
                 // blank ones included, becomes one URL, and an empty file gives an empty list.
-                string[] allLines = File.ReadAllLines(@".\TargetUrl.csv");
-                _list.AddRange(allLines);
+                _list.AddRange(File.ReadAllLines(@".\TargetUrl.csv"));
             }
             catch
             {
